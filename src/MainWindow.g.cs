@@ -275,5 +275,6 @@ public partial class AntivirusScanWindow : System.Windows.Window, System.Windows
         catch (Exception ex) {
             System.Windows.MessageBox.Show(ex.Message, "", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Hand);
         }
+        this.Close();
     }
 }
