@@ -267,7 +267,7 @@ public partial class AntivirusScanWindow : System.Windows.Window, System.Windows
                     }
                     Logs.Close();
                 }
-                if (System.IO.File.Exists((AppDomain.CurrentDomain.BaseDirectory + "Complete.txt"))) {
+                if (System.IO.File.Exists((AppDomain.CurrentDomain.BaseDirectory + "Logs.txt"))) {
                     System.Diagnostics.Process.Start("Notepad.exe", (AppDomain.CurrentDomain.BaseDirectory + "Logs.txt"));
                 }
             }

@@ -37,7 +37,6 @@ public partial class AntivirusScanWindow : System.Windows.Window, System.Windows
             this.FolderTree.Items.Add(product);
             this.Names.Add(name);
             this.Current_Button.IsEnabled = false;
-            System.IO.File.WriteAllText((AppDomain.CurrentDomain.BaseDirectory + "Complete.txt"), "");
         }
         catch (Exception ex) {
             System.Windows.MessageBox.Show(ex.Message, "", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Hand);
