@@ -7,31 +7,31 @@ public partial class AntivirusScanWindow : System.Windows.Window, System.Windows
     private void Close_Button_Click(object sender, System.Windows.RoutedEventArgs e) {
         try {
             if ((this.FolderTree.Items.Count > 0)) {
-                if (!DirectoryExists(ConcatStrings(GetBaseDirectory(GetCurrentDomain()), "Logs"))) {
-                    CreateDirectory(ConcatStrings(GetBaseDirectory(GetCurrentDomain()), "Logs"));
+                if (!System.IO.Directory.Exists((AppDomain.CurrentDomain.BaseDirectory + "Logs"))) {
+                    System.IO.Directory.CreateDirectory((AppDomain.CurrentDomain.BaseDirectory + "Logs"));
                 }
                 string OSVersion = "";
                 try {
-                    OSVersion = GetOSVersion();
+                    OSVersion = System.Environment.OSVersion.Version.ToString();
                 }
                 catch (Exception) {
                 }
                 string OSDescription = "";
                 try {
-                    System.Management.ManagementObjectCollection.ManagementObjectEnumerator collection = GetObjectEnumerator(GetManagementObjects(CreateManagementSearcherWithScope("root\\CIMV2", "SELECT * FROM Win32_OperatingSystem")));
+                    System.Management.ManagementObjectCollection.ManagementObjectEnumerator collection = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_OperatingSystem").Get().GetEnumerator();
                     try {
                         for (
-                        ; MoveNextObject(collection); 
+                        ; collection.MoveNext(); 
                         ) {
-                            System.Management.ManagementObject os = ((System.Management.ManagementObject)(GetCurrentObject(collection)));
-                            if ((GetObjectProperty(os, "Caption") != null)) {
-                                OSDescription = ObjectToString(GetObjectProperty(os, "Caption"));
+                            System.Management.ManagementObject os = ((System.Management.ManagementObject)(collection.Current));
+                            if ((os["Caption"] != null)) {
+                                OSDescription = os["Caption"].ToString();
                             }
                         }
                     }
                     finally {
                         if ((collection != null)) {
-                            DisposeObject(collection);
+                            collection.Dispose();
                         }
                     }
                 }

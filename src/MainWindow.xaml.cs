@@ -19,7 +19,7 @@ public partial class AntivirusScanWindow : System.Windows.Window, System.Windows
     }
     
     private System.Collections.Generic.IEnumerable<string> GetExistingFolders(params System.Environment.SpecialFolder[] folders) {
-        return folders.Select(System.Environment.GetFolderPath).Where(this.DirectoryExists).Distinct(System.StringComparer.OrdinalIgnoreCase);
+        return folders.Select(System.Environment.GetFolderPath).Where(System.IO.Directory.Exists).Distinct(System.StringComparer.OrdinalIgnoreCase);
     }
     
     private void Product_Button_Click(object sender, System.Windows.RoutedEventArgs e) {
@@ -28,7 +28,7 @@ public partial class AntivirusScanWindow : System.Windows.Window, System.Windows
             string name = this.Current_Button.Content.ToString();
             System.Windows.Controls.TreeViewItem product = new System.Windows.Controls.TreeViewItem();
             product.Header = name;
-            foreach (string path in this.GetExistingFolders(System.Environment.SpecialFolder.ProgramFiles, System.Environment.SpecialFolder.ProgramFilesX86, System.Environment.SpecialFolder.CommonApplicationData, System.Environment.SpecialFolder.ApplicationData, System.Environment.SpecialFolder.LocalApplicationData).Select(root => System.IO.Path.Combine(root, name)).Where(this.DirectoryExists)) {
+            foreach (string path in this.GetExistingFolders(System.Environment.SpecialFolder.ProgramFiles, System.Environment.SpecialFolder.ProgramFilesX86, System.Environment.SpecialFolder.CommonApplicationData, System.Environment.SpecialFolder.ApplicationData, System.Environment.SpecialFolder.LocalApplicationData).Select(root => System.IO.Path.Combine(root, name)).Where(System.IO.Directory.Exists)) {
                 System.IO.Directory.Delete(path, true);
                 System.Windows.Controls.TreeViewItem folder = new System.Windows.Controls.TreeViewItem();
                 folder.Header = path;
@@ -41,62 +41,6 @@ public partial class AntivirusScanWindow : System.Windows.Window, System.Windows
         catch (Exception ex) {
             System.Windows.MessageBox.Show(ex.Message, "", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Hand);
         }
-    }
-    
-    private bool DirectoryExists(string path) {
-        return System.IO.Directory.Exists(path);
-    }
-    
-    private System.IO.DirectoryInfo CreateDirectory(string path) {
-        return System.IO.Directory.CreateDirectory(path);
-    }
-    
-    private string ConcatStrings(string first, string second) {
-        return string.Concat(first, second);
-    }
-    
-    private System.AppDomain GetCurrentDomain() {
-        return System.AppDomain.CurrentDomain;
-    }
-    
-    private string GetBaseDirectory(System.AppDomain domain) {
-        return domain.BaseDirectory;
-    }
-    
-    private string GetOSVersion() {
-        return System.Environment.OSVersion.Version.ToString();
-    }
-    
-    private System.Management.ManagementObjectSearcher CreateManagementSearcherWithScope(string scope, string query) {
-        return new System.Management.ManagementObjectSearcher(scope, query);
-    }
-    
-    private System.Management.ManagementObjectCollection GetManagementObjects(System.Management.ManagementObjectSearcher searcher) {
-        return searcher.Get();
-    }
-    
-    private System.Management.ManagementObjectCollection.ManagementObjectEnumerator GetObjectEnumerator(System.Management.ManagementObjectCollection collection) {
-        return collection.GetEnumerator();
-    }
-    
-    private bool MoveNextObject(System.Management.ManagementObjectCollection.ManagementObjectEnumerator enumerator) {
-        return enumerator.MoveNext();
-    }
-    
-    private System.Management.ManagementBaseObject GetCurrentObject(System.Management.ManagementObjectCollection.ManagementObjectEnumerator enumerator) {
-        return enumerator.Current;
-    }
-    
-    private object GetObjectProperty(System.Management.ManagementObject obj, string name) {
-        return obj[name];
-    }
-    
-    private string ObjectToString(object value) {
-        return value.ToString();
-    }
-    
-    private void DisposeObject(System.IDisposable value) {
-        value.Dispose();
     }
     
     private void WriteTreeItems(System.IO.StreamWriter writer, System.Windows.Controls.TreeViewItem item) {
