@@ -18,20 +18,18 @@ public partial class AntivirusScanWindow : System.Windows.Window, System.Windows
                 }
                 string OSDescription = "";
                 try {
-                    System.Management.ManagementObjectCollection.ManagementObjectEnumerator collection = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_OperatingSystem").Get().GetEnumerator();
+                    System.Management.ManagementObjectCollection.ManagementObjectEnumerator enumerator = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_OperatingSystem").Get().GetEnumerator();
                     try {
-                        for (
-                        ; collection.MoveNext(); 
-                        ) {
-                            System.Management.ManagementObject os = ((System.Management.ManagementObject)(collection.Current));
+                        while (enumerator.MoveNext()) {
+                            System.Management.ManagementBaseObject os = enumerator.Current;
                             if ((os["Caption"] != null)) {
                                 OSDescription = os["Caption"].ToString();
                             }
                         }
                     }
                     finally {
-                        if ((collection != null)) {
-                            collection.Dispose();
+                        if ((enumerator != null)) {
+                            enumerator.Dispose();
                         }
                     }
                 }
@@ -39,8 +37,7 @@ public partial class AntivirusScanWindow : System.Windows.Window, System.Windows
                 }
                 string Logged = "";
                 try {
-                    System.DateTime Date = DateTime.Now;
-                    Logged = Date.ToString();
+                    Logged = DateTime.Now.ToString();
                 }
                 catch (Exception) {
                 }
